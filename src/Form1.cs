@@ -1,0 +1,116 @@
+namespace AI8 {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Windows.Forms;
+    using Microsoft.VisualBasic.CompilerServices;
+
+    public
+
+    partial class Form1 : Form {
+        public Form1() {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// This handler and Button11_Click are both attached to Button1's Click, in that order. One
+        /// press reloads the list first and then reads the selected file.
+        /// </summary>
+        private void SearchFilesBtn_Click(object sender, EventArgs e) {
+            var folder = @"C:\Users\devuser\source\repos\AI8\My Project\AI8\";
+            var directoryInfo = new System.IO.DirectoryInfo(folder);
+            var cc = "";
+            // Load the file names in the folder.
+            ListBox1.Items.Clear();
+            foreach (var file in directoryInfo.GetFiles("**.*", System.IO.SearchOption.AllDirectories)) {
+                cc = "";
+                cc = file.Name;
+                ListBox1.Items.Add(cc);
+                // Lets the window repaint and handle input while a large folder is being listed.
+                System.Windows.Forms.Application.DoEvents();
+            }
+            ListBox1.SelectedIndex = 1;
+        }
+
+        private void Button11_Click(object sender, EventArgs e) {
+            // The list holds bare file names, so the folder path is prefixed again here. Nothing
+            // is selected before a folder has been loaded.
+            var strFile = System.IO.File.ReadAllText(@"C:\Users\devuser\source\repos\AI8\My Project\AI8\" + ListBox1.SelectedItem.ToString());
+            TextBox1.Text = strFile;
+        }
+
+        private void Button2_Click(object sender, EventArgs e) {
+            var strFile = System.IO.File.ReadAllText(@"c:\users\devuser\source\repos\AI8\My Project\AI8\" + ListBox1.SelectedItem.ToString());
+            TextBox1.Text = strFile;
+        }
+
+        /// <summary>
+        /// Shows the Open and Activate pair that reads from the same folder this handler lists.
+        /// Open and Activate must be read from the folder the list came from, or a name would
+        /// resolve against the wrong folder.
+        /// </summary>
+        private void Button3_Click(object sender, EventArgs e) {
+            Button1.Visible = true;
+            Button2.Visible = true;
+            Button5.Visible = false;
+            Button6.Visible = false;
+            Button3.Visible = true;
+            Button4.Visible = true;
+            var folder = @"C:\Users\devuser\source\repos\AI8\My Project\AI8\";
+            var directoryInfo = new System.IO.DirectoryInfo(folder);
+            var cc = "";
+            // Load the file names in the folder.
+            ListBox1.Items.Clear();
+            foreach (var file in directoryInfo.GetFiles("**.*", System.IO.SearchOption.AllDirectories)) {
+                cc = "";
+                cc = file.Name;
+                ListBox1.Items.Add(cc);
+                System.Windows.Forms.Application.DoEvents();
+            }
+            ListBox1.SelectedIndex = 1;
+            // Reads the entry selected just above, so the text box always shows the second file of
+            // the listing when the Dutch folder loads.
+            var strFile = System.IO.File.ReadAllText(@"C:\Users\devuser\source\repos\AI8\My Project\AI8\" + ListBox1.SelectedItem.ToString());
+            TextBox1.Text = strFile;
+        }
+
+        private void Button5_Click(object sender, EventArgs e) {
+            var strFile = System.IO.File.ReadAllText(@"C:\Users\devuser\source\repos\AI8\My Project\AI82\" + ListBox1.SelectedItem.ToString());
+            TextBox1.Text = strFile;
+        }
+
+        private void Button6_Click(object sender, EventArgs e) {
+            var strFile = System.IO.File.ReadAllText(@"c:\users\devuser\source\repos\AI8\My Project\AI82\" + ListBox1.SelectedItem.ToString());
+            TextBox1.Text = strFile;
+        }
+
+        /// <summary>
+        /// Swaps in the second Open and Activate pair, which reads from the second folder, to match
+        /// the list loaded here.
+        /// </summary>
+        private void Button4_Click(object sender, EventArgs e) {
+            Button1.Visible = false;
+            Button2.Visible = false;
+            Button3.Visible = true;
+            Button4.Visible = true;
+            Button5.Visible = true;
+            Button6.Visible = true;
+            var folder = @"C:\Users\devuser\source\repos\AI8\My Project\AI82\";
+            var directoryInfo = new System.IO.DirectoryInfo(folder);
+            var cc = "";
+            // Load the file names in the folder.
+            ListBox1.Items.Clear();
+            foreach (var file in directoryInfo.GetFiles("**.*", System.IO.SearchOption.AllDirectories)) {
+                cc = "";
+                cc = file.Name;
+                ListBox1.Items.Add(cc);
+                System.Windows.Forms.Application.DoEvents();
+            }
+            // Index 1 is the second file name. The folder needs at least two files, or this
+            // assignment throws.
+            ListBox1.SelectedIndex = 1;
+            var strFile = System.IO.File.ReadAllText(@"C:\Users\devuser\source\repos\AI8\My Project\AI82\" + ListBox1.SelectedItem.ToString());
+            TextBox1.Text = strFile;
+        }
+    }
+
+}
