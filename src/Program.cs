@@ -1,0 +1,13 @@
+namespace AI8 {
+    using System;
+    using System.Windows.Forms;
+
+    static class Program {
+        [STAThread]
+        static void Main() {
+            Application.EnableVisualStyles();
+            Application.Run(new Form1());
+        }
+    }
+
+}

@@ -1,0 +1,98 @@
+namespace AI8.Tests {
+    using System;
+    using System.IO;
+    using System.Linq;
+    using Xunit;
+
+    /// <summary>
+    /// Each test lays its own log folders below a temporary working folder, where MONO_IOMAP=all
+    /// finds the form's C:\Users\... paths, and the lower-case c:\users\... twin that the Activate
+    /// buttons read, whose files tell their own folder. The tests of this class run one at a time, as they change the working folder.
+    /// </summary>
+    public class Form1Tests : IDisposable {
+        const string Folders = "/devuser/source/repos/AI8/My Project/";
+        readonly string previous = Environment.CurrentDirectory;
+        readonly string work = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        readonly Form1 form = new Form1();
+
+        public Form1Tests() {
+            Lay("C:", "C:/Users");
+            // MONO_IOMAP folds a new c: onto the C: laid above, so the twin is laid under another name first.
+            Lay("c:", "twin/users");
+            Directory.Move(Path.Combine(work, "twin"), Path.Combine(work, "c:"));
+            Environment.CurrentDirectory = work;
+            form.Show();
+        }
+
+        void Lay(string drive, string users) {
+            foreach (var language in new[] { "AI8", "AI82" }) {
+                var folder = Path.Combine(work, users + Folders + language);
+                Directory.CreateDirectory(folder);
+                for (var i = 1; i <= 3; i++) {
+                    File.WriteAllText(Path.Combine(folder, "log" + i + ".txt"), Text(drive, language, "log" + i + ".txt"));
+                }
+            }
+        }
+
+        public void Dispose() {
+            form.Dispose();
+            Environment.CurrentDirectory = previous;
+            Directory.Delete(work, true);
+        }
+
+        static string Text(string drive, string language, string name) => drive + " " + language + " " + name;
+
+        string Shown(string drive, string language) => Text(drive, language, form.ListBox1.SelectedItem.ToString());
+
+        [Fact]
+        public void DutchListsTheAI8FolderAndShowsItsPair() {
+            form.Button4.PerformClick();
+            form.Button3.PerformClick();
+
+            Assert.Equal(new[] { "log1.txt", "log2.txt", "log3.txt" }, form.ListBox1.Items.Cast<string>().OrderBy(name => name));
+            Assert.Equal(1, form.ListBox1.SelectedIndex);
+            Assert.Equal(Shown("C:", "AI8"), form.TextBox1.Text);
+            Assert.True(form.Button1.Visible && form.Button2.Visible);
+            Assert.False(form.Button5.Visible || form.Button6.Visible);
+        }
+
+        [Fact]
+        public void EnglishListsTheAI82FolderAndShowsItsPair() {
+            form.Button4.PerformClick();
+
+            Assert.Equal(new[] { "log1.txt", "log2.txt", "log3.txt" }, form.ListBox1.Items.Cast<string>().OrderBy(name => name));
+            Assert.Equal(1, form.ListBox1.SelectedIndex);
+            Assert.Equal(Shown("C:", "AI82"), form.TextBox1.Text);
+            Assert.True(form.Button5.Visible && form.Button6.Visible);
+            Assert.False(form.Button1.Visible || form.Button2.Visible);
+        }
+
+        [Fact]
+        public void DutchActivateShowsTheChosenFileAndOpenReloadsTheList() {
+            form.Button3.PerformClick();
+            form.ListBox1.SelectedIndex = 2;
+
+            form.Button2.PerformClick();
+            Assert.Equal(Shown("c:", "AI8"), form.TextBox1.Text);
+
+            form.Button1.PerformClick();
+            Assert.Equal(3, form.ListBox1.Items.Count);
+            Assert.Equal(1, form.ListBox1.SelectedIndex);
+            Assert.Equal(Shown("C:", "AI8"), form.TextBox1.Text);
+        }
+
+        [Fact]
+        public void EnglishOpenAndActivateShowTheChosenFile() {
+            form.Button4.PerformClick();
+
+            form.ListBox1.SelectedIndex = 0;
+            form.Button5.PerformClick();
+            Assert.Equal(Shown("C:", "AI82"), form.TextBox1.Text);
+
+            form.ListBox1.SelectedIndex = 2;
+            form.Button6.PerformClick();
+            Assert.Equal(Shown("c:", "AI82"), form.TextBox1.Text);
+        }
+    }
+
+}
