@@ -7,7 +7,8 @@ namespace AI8.Tests {
     /// <summary>
     /// Each test lays its own log folders below a temporary working folder, where MONO_IOMAP=all
     /// finds the form's C:\Users\... paths, and the lower-case c:\users\... twin that the Activate
-    /// buttons read, whose files tell their own folder. The tests of this class run one at a time, as they change the working folder.
+    /// buttons read, whose files tell their own folder. The tests of this class run one at a time,
+    /// as they change the working folder.
     /// </summary>
     public class Form1Tests : IDisposable {
         const string Folders = "/devuser/source/repos/AI8/My Project/";
