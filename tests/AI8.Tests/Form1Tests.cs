@@ -45,14 +45,18 @@ namespace AI8.Tests {
 
         string Shown(string drive, string language) => Text(drive, language, form.ListBox1.SelectedItem.ToString());
 
+        void AssertListed(string language) {
+            Assert.Equal(new[] { "log1.txt", "log2.txt", "log3.txt" }, form.ListBox1.Items.Cast<string>().OrderBy(name => name));
+            Assert.Equal(1, form.ListBox1.SelectedIndex);
+            Assert.Equal(Shown("C:", language), form.TextBox1.Text);
+        }
+
         [Fact]
         public void DutchListsTheAI8FolderAndShowsItsPair() {
             form.Button4.PerformClick();
             form.Button3.PerformClick();
 
-            Assert.Equal(new[] { "log1.txt", "log2.txt", "log3.txt" }, form.ListBox1.Items.Cast<string>().OrderBy(name => name));
-            Assert.Equal(1, form.ListBox1.SelectedIndex);
-            Assert.Equal(Shown("C:", "AI8"), form.TextBox1.Text);
+            AssertListed("AI8");
             Assert.True(form.Button1.Visible && form.Button2.Visible);
             Assert.False(form.Button5.Visible || form.Button6.Visible);
         }
@@ -61,9 +65,7 @@ namespace AI8.Tests {
         public void EnglishListsTheAI82FolderAndShowsItsPair() {
             form.Button4.PerformClick();
 
-            Assert.Equal(new[] { "log1.txt", "log2.txt", "log3.txt" }, form.ListBox1.Items.Cast<string>().OrderBy(name => name));
-            Assert.Equal(1, form.ListBox1.SelectedIndex);
-            Assert.Equal(Shown("C:", "AI82"), form.TextBox1.Text);
+            AssertListed("AI82");
             Assert.True(form.Button5.Visible && form.Button6.Visible);
             Assert.False(form.Button1.Visible || form.Button2.Visible);
         }
@@ -77,9 +79,7 @@ namespace AI8.Tests {
             Assert.Equal(Shown("c:", "AI8"), form.TextBox1.Text);
 
             form.Button1.PerformClick();
-            Assert.Equal(3, form.ListBox1.Items.Count);
-            Assert.Equal(1, form.ListBox1.SelectedIndex);
-            Assert.Equal(Shown("C:", "AI8"), form.TextBox1.Text);
+            AssertListed("AI8");
         }
 
         [Fact]
