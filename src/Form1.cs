@@ -23,22 +23,24 @@ namespace AI8 {
             ListBox1.Items.Clear();
             foreach (var file in directoryInfo.GetFiles("**.*", System.IO.SearchOption.AllDirectories)) {
                 cc = "";
-                cc = file.Name;
+                cc = file.FullName.Substring(directoryInfo.FullName.TrimEnd('\\', '/').Length + 1);
                 ListBox1.Items.Add(cc);
-                // Lets the window repaint and handle input while a large folder is being listed.
-                System.Windows.Forms.Application.DoEvents();
+                // Repaints the list while a large folder is being listed.
+                ListBox1.Update();
             }
-            ListBox1.SelectedIndex = 1;
+            ListBox1.SelectedIndex = Math.Min(1, ListBox1.Items.Count - 1);
         }
 
         private void Button11_Click(object sender, EventArgs e) {
-            // The list holds bare file names, so the folder path is prefixed again here. Nothing
-            // is selected before a folder has been loaded.
+            // The list holds the file names below the folder, so the folder path is prefixed again
+            // here. Nothing is selected before a folder has been loaded.
+            if (ListBox1.SelectedItem == null) return;
             var strFile = System.IO.File.ReadAllText(@"C:\Users\devuser\source\repos\AI8\My Project\AI8\" + ListBox1.SelectedItem.ToString());
             TextBox1.Text = strFile;
         }
 
         private void Button2_Click(object sender, EventArgs e) {
+            if (ListBox1.SelectedItem == null) return;
             var strFile = System.IO.File.ReadAllText(@"c:\users\devuser\source\repos\AI8\My Project\AI8\" + ListBox1.SelectedItem.ToString());
             TextBox1.Text = strFile;
         }
@@ -62,23 +64,26 @@ namespace AI8 {
             ListBox1.Items.Clear();
             foreach (var file in directoryInfo.GetFiles("**.*", System.IO.SearchOption.AllDirectories)) {
                 cc = "";
-                cc = file.Name;
+                cc = file.FullName.Substring(directoryInfo.FullName.TrimEnd('\\', '/').Length + 1);
                 ListBox1.Items.Add(cc);
-                System.Windows.Forms.Application.DoEvents();
+                ListBox1.Update();
             }
-            ListBox1.SelectedIndex = 1;
-            // Reads the entry selected just above, so the text box always shows the second file of
-            // the listing when the Dutch folder loads.
+            ListBox1.SelectedIndex = Math.Min(1, ListBox1.Items.Count - 1);
+            // Reads the entry selected just above, so the text box shows the second file of the
+            // listing, or its only one, when the Dutch folder loads.
+            if (ListBox1.SelectedItem == null) return;
             var strFile = System.IO.File.ReadAllText(@"C:\Users\devuser\source\repos\AI8\My Project\AI8\" + ListBox1.SelectedItem.ToString());
             TextBox1.Text = strFile;
         }
 
         private void Button5_Click(object sender, EventArgs e) {
+            if (ListBox1.SelectedItem == null) return;
             var strFile = System.IO.File.ReadAllText(@"C:\Users\devuser\source\repos\AI8\My Project\AI82\" + ListBox1.SelectedItem.ToString());
             TextBox1.Text = strFile;
         }
 
         private void Button6_Click(object sender, EventArgs e) {
+            if (ListBox1.SelectedItem == null) return;
             var strFile = System.IO.File.ReadAllText(@"c:\users\devuser\source\repos\AI8\My Project\AI82\" + ListBox1.SelectedItem.ToString());
             TextBox1.Text = strFile;
         }
@@ -101,13 +106,13 @@ namespace AI8 {
             ListBox1.Items.Clear();
             foreach (var file in directoryInfo.GetFiles("**.*", System.IO.SearchOption.AllDirectories)) {
                 cc = "";
-                cc = file.Name;
+                cc = file.FullName.Substring(directoryInfo.FullName.TrimEnd('\\', '/').Length + 1);
                 ListBox1.Items.Add(cc);
-                System.Windows.Forms.Application.DoEvents();
+                ListBox1.Update();
             }
-            // Index 1 is the second file name. The folder needs at least two files, or this
-            // assignment throws.
-            ListBox1.SelectedIndex = 1;
+            // Index 1 is the second file name; a folder with fewer files selects its only one, or none.
+            ListBox1.SelectedIndex = Math.Min(1, ListBox1.Items.Count - 1);
+            if (ListBox1.SelectedItem == null) return;
             var strFile = System.IO.File.ReadAllText(@"C:\Users\devuser\source\repos\AI8\My Project\AI82\" + ListBox1.SelectedItem.ToString());
             TextBox1.Text = strFile;
         }

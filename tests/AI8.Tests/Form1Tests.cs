@@ -12,6 +12,7 @@ namespace AI8.Tests {
     /// </summary>
     public class Form1Tests : IDisposable {
         const string Folders = "/devuser/source/repos/AI8/My Project/";
+        static readonly string[] Names = { "log1.txt", "log2.txt", "log3.txt", Path.Combine("old", "log4.txt") };
         readonly string previous = Environment.CurrentDirectory;
         readonly string work = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
         readonly Form1 form = new Form1();
@@ -28,9 +29,9 @@ namespace AI8.Tests {
         void Lay(string drive, string users) {
             foreach (var language in new[] { "AI8", "AI82" }) {
                 var folder = Path.Combine(work, users + Folders + language);
-                Directory.CreateDirectory(folder);
-                for (var i = 1; i <= 3; i++) {
-                    File.WriteAllText(Path.Combine(folder, "log" + i + ".txt"), Text(drive, language, "log" + i + ".txt"));
+                Directory.CreateDirectory(Path.Combine(folder, "old"));
+                foreach (var name in Names) {
+                    File.WriteAllText(Path.Combine(folder, name), Text(drive, language, name));
                 }
             }
         }
@@ -46,7 +47,7 @@ namespace AI8.Tests {
         string Shown(string drive, string language) => Text(drive, language, form.ListBox1.SelectedItem.ToString());
 
         void AssertListed(string language) {
-            Assert.Equal(new[] { "log1.txt", "log2.txt", "log3.txt" }, form.ListBox1.Items.Cast<string>().OrderBy(name => name));
+            Assert.Equal(Names, form.ListBox1.Items.Cast<string>().OrderBy(name => name, StringComparer.Ordinal));
             Assert.Equal(1, form.ListBox1.SelectedIndex);
             Assert.Equal(Shown("C:", language), form.TextBox1.Text);
         }
@@ -59,6 +60,16 @@ namespace AI8.Tests {
             AssertListed("AI8");
             Assert.True(form.Button1.Visible && form.Button2.Visible);
             Assert.False(form.Button5.Visible || form.Button6.Visible);
+
+            // A folder with a single file selects and shows that one, when it loads and when Open
+            // reloads it.
+            foreach (var name in Names.Skip(1)) {
+                File.Delete(Path.Combine(work, "C:/Users" + Folders + "AI8", name));
+            }
+            form.Button3.PerformClick();
+            form.Button1.PerformClick();
+            Assert.Equal(0, form.ListBox1.SelectedIndex);
+            Assert.Equal(Shown("C:", "AI8"), form.TextBox1.Text);
         }
 
         [Fact]
@@ -68,12 +79,24 @@ namespace AI8.Tests {
             AssertListed("AI82");
             Assert.True(form.Button5.Visible && form.Button6.Visible);
             Assert.False(form.Button1.Visible || form.Button2.Visible);
+
+            // An empty folder lists and selects nothing, and Open then reads nothing.
+            var folder = Path.Combine(work, "C:/Users" + Folders + "AI82");
+            Directory.Delete(folder, true);
+            Directory.CreateDirectory(folder);
+            form.Button4.PerformClick();
+            form.Button5.PerformClick();
+            Assert.Empty(form.ListBox1.Items);
         }
 
         [Fact]
         public void DutchActivateShowsTheChosenFileAndOpenReloadsTheList() {
+            // Before a folder is listed nothing is selected, and Activate reads nothing.
+            form.Button2.PerformClick();
+            Assert.Equal("", form.TextBox1.Text);
+
             form.Button3.PerformClick();
-            form.ListBox1.SelectedIndex = 2;
+            form.ListBox1.SelectedItem = Names[3];
 
             form.Button2.PerformClick();
             Assert.Equal(Shown("c:", "AI8"), form.TextBox1.Text);
@@ -90,7 +113,7 @@ namespace AI8.Tests {
             form.Button5.PerformClick();
             Assert.Equal(Shown("C:", "AI82"), form.TextBox1.Text);
 
-            form.ListBox1.SelectedIndex = 2;
+            form.ListBox1.SelectedItem = Names[3];
             form.Button6.PerformClick();
             Assert.Equal(Shown("c:", "AI82"), form.TextBox1.Text);
         }
