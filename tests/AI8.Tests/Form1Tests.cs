@@ -28,13 +28,15 @@ namespace AI8.Tests {
 
         void Lay(string drive, string users) {
             foreach (var language in new[] { "AI8", "AI82" }) {
-                var folder = Path.Combine(work, users + Folders + language);
+                var folder = Folder(users, language);
                 Directory.CreateDirectory(Path.Combine(folder, "old"));
                 foreach (var name in Names) {
                     File.WriteAllText(Path.Combine(folder, name), Text(drive, language, name));
                 }
             }
         }
+
+        string Folder(string users, string language) => Path.Combine(work, users + Folders + language);
 
         public void Dispose() {
             form.Dispose();
@@ -64,7 +66,7 @@ namespace AI8.Tests {
             // A folder with a single file selects and shows that one, when it loads and when Open
             // reloads it.
             foreach (var name in Names.Skip(1)) {
-                File.Delete(Path.Combine(work, "C:/Users" + Folders + "AI8", name));
+                File.Delete(Path.Combine(Folder("C:/Users", "AI8"), name));
             }
             form.Button3.PerformClick();
             form.Button1.PerformClick();
@@ -81,7 +83,7 @@ namespace AI8.Tests {
             Assert.False(form.Button1.Visible || form.Button2.Visible);
 
             // An empty folder lists and selects nothing, and Open then reads nothing.
-            var folder = Path.Combine(work, "C:/Users" + Folders + "AI82");
+            var folder = Folder("C:/Users", "AI82");
             Directory.Delete(folder, true);
             Directory.CreateDirectory(folder);
             form.Button4.PerformClick();
