@@ -200,7 +200,7 @@ namespace AI8 {
             [MethodImpl(MethodImplOptions.Synchronized)]set
             {
                 EventHandler value1 = SearchFilesBtn_Click;
-                EventHandler value2 = Button11_Click;
+                EventHandler value2 = Button1_Click;
                 var button = _Button1;
                 if (button is not null)
                 {

@@ -12,7 +12,7 @@ namespace AI8 {
         }
 
         /// <summary>
-        /// This handler and Button11_Click are both attached to Button1's Click, in that order. One
+        /// This handler and Button1_Click are both attached to Button1's Click, in that order. One
         /// press reloads the list first and then reads the selected file.
         /// </summary>
         private void SearchFilesBtn_Click(object sender, EventArgs e) {
@@ -31,7 +31,7 @@ namespace AI8 {
             ListBox1.SelectedIndex = Math.Min(1, ListBox1.Items.Count - 1);
         }
 
-        private void Button11_Click(object sender, EventArgs e) {
+        private void Button1_Click(object sender, EventArgs e) {
             // The list holds the file names below the folder, so the folder path is prefixed again
             // here. Nothing is selected before a folder has been loaded.
             if (ListBox1.SelectedItem == null) return;
