@@ -18,13 +18,10 @@ namespace AI8 {
         private void SearchFilesBtn_Click(object sender, EventArgs e) {
             var folder = @"C:\Users\devuser\source\repos\AI8\My Project\AI8\";
             var directoryInfo = new System.IO.DirectoryInfo(folder);
-            var cc = "";
             // Load the file names in the folder.
             ListBox1.Items.Clear();
             foreach (var file in directoryInfo.GetFiles("**.*", System.IO.SearchOption.AllDirectories)) {
-                cc = "";
-                cc = file.FullName.Substring(directoryInfo.FullName.TrimEnd('\\', '/').Length + 1);
-                ListBox1.Items.Add(cc);
+                ListBox1.Items.Add(file.FullName.Substring(directoryInfo.FullName.TrimEnd('\\', '/').Length + 1));
                 // Repaints the list while a large folder is being listed.
                 ListBox1.Update();
             }
@@ -59,13 +56,10 @@ namespace AI8 {
             Button4.Visible = true;
             var folder = @"C:\Users\devuser\source\repos\AI8\My Project\AI8\";
             var directoryInfo = new System.IO.DirectoryInfo(folder);
-            var cc = "";
             // Load the file names in the folder.
             ListBox1.Items.Clear();
             foreach (var file in directoryInfo.GetFiles("**.*", System.IO.SearchOption.AllDirectories)) {
-                cc = "";
-                cc = file.FullName.Substring(directoryInfo.FullName.TrimEnd('\\', '/').Length + 1);
-                ListBox1.Items.Add(cc);
+                ListBox1.Items.Add(file.FullName.Substring(directoryInfo.FullName.TrimEnd('\\', '/').Length + 1));
                 ListBox1.Update();
             }
             ListBox1.SelectedIndex = Math.Min(1, ListBox1.Items.Count - 1);
@@ -101,13 +95,10 @@ namespace AI8 {
             Button6.Visible = true;
             var folder = @"C:\Users\devuser\source\repos\AI8\My Project\AI82\";
             var directoryInfo = new System.IO.DirectoryInfo(folder);
-            var cc = "";
             // Load the file names in the folder.
             ListBox1.Items.Clear();
             foreach (var file in directoryInfo.GetFiles("**.*", System.IO.SearchOption.AllDirectories)) {
-                cc = "";
-                cc = file.FullName.Substring(directoryInfo.FullName.TrimEnd('\\', '/').Length + 1);
-                ListBox1.Items.Add(cc);
+                ListBox1.Items.Add(file.FullName.Substring(directoryInfo.FullName.TrimEnd('\\', '/').Length + 1));
                 ListBox1.Update();
             }
             // Index 1 is the second file name; a folder with fewer files selects its only one, or none.
