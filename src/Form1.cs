@@ -1,12 +1,8 @@
 namespace AI8 {
     using System;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using Microsoft.VisualBasic.CompilerServices;
 
-    public
-
-    partial class Form1 : Form {
+    public partial class Form1 : Form {
         public Form1() {
             InitializeComponent();
         }
